@@ -24,7 +24,7 @@ namespace Calbevex.BELVIZA.ALTARIO.Device.Plugin.Signature.TopazSignature
         {
             Window window = null;
 
-            using (FileStream fileStream = new FileStream(xamlPath.FullName, FileMode.Open))
+            using (FileStream fileStream = new FileStream(xamlPath.FullName, FileMode.Open, FileAccess.Read))
             {
                 window = XamlReader.Load(fileStream) as Window;
             }
@@ -51,6 +51,9 @@ namespace Calbevex.BELVIZA.ALTARIO.Device.Plugin.Signature.TopazSignature
                             frameworkElement.Margin
                         );
 
+                        // Unnamed controls are keyed by their position, which no XAML name can take
+                        string key = frameworkElement.Name.Length > 0 ? frameworkElement.Name : "#" + grid.Children.IndexOf(frameworkElement);
+
                         switch (child.GetType().Name)
                         {
                             case "TextBlock":
@@ -58,16 +61,16 @@ namespace Calbevex.BELVIZA.ALTARIO.Device.Plugin.Signature.TopazSignature
 
                                 TopazTextBlock topazTextBlock = new TopazTextBlock(topazUIControl, textBlock.Text, textBlock.TextWrapping, textBlock.FontFamily, textBlock.FontSize);
 
-                                Children.Add(topazTextBlock.Name, topazTextBlock);
+                                Children.Add(key, topazTextBlock);
 
                                 break;
 
                             case "Button":
                                 Button button = (child as Button);
 
-                                TopazButton topazButton = new TopazButton(topazUIControl, button.Content.ToString(), button.FontFamily, button.FontSize);
+                                TopazButton topazButton = new TopazButton(topazUIControl, Convert.ToString(button.Content), button.FontFamily, button.FontSize);
 
-                                Children.Add(topazButton.Name, topazButton);
+                                Children.Add(key, topazButton);
 
                                 break;
 
@@ -76,14 +79,14 @@ namespace Calbevex.BELVIZA.ALTARIO.Device.Plugin.Signature.TopazSignature
 
                                 TopazImage topazImage = new TopazImage(topazUIControl, new Uri(image.Source.ToString()).LocalPath);
 
-                                Children.Add(topazImage.Name, topazImage);
+                                Children.Add(key, topazImage);
 
                                 break;
 
                             case "Rectangle":
                                 TopazSignature topazSignature = new TopazSignature(topazUIControl);
 
-                                Children.Add(topazSignature.Name, topazSignature);
+                                Children.Add(key, topazSignature);
 
                                 break;
                         }
